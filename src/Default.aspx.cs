@@ -14,6 +14,7 @@ namespace ScrollingAndXAxisDateTime
     {
         protected HtmlForm form1;
         protected ScriptManager scriptManager;
+        protected RadChart RadChart2;
 
         protected void Page_Load(object sender, EventArgs e)
         {
